@@ -53,6 +53,13 @@ namespace U_M.Tests
             Tick();
         }
 
+        // Walls stand right of QM5 and QM6: the player comes to them from the left.
+        void TouchFromTheLeft(string name)
+        {
+            Control("Player").Location = new Point(Control(name).Left - 5, Control(name).Top);
+            Tick();
+        }
+
         // Ticks once and answers the dialog that the tick opens with No; returns its text.
         string TickAnsweringNo()
         {
@@ -168,9 +175,7 @@ namespace U_M.Tests
             Assert.True(Get<Timer>("tmrmovingred").Enabled);
             Assert.True(Control("QM6").Visible);
 
-            // Right of QM6 stands label31: the player comes from the left.
-            Control("Player").Location = new Point(Control("QM6").Left - 5, Control("QM6").Top);
-            Tick();
+            TouchFromTheLeft("QM6");
             Assert.True(Control("won").Visible);
             Assert.True(Get<Timer>("tmrend").Enabled);
             Assert.False(Get<Timer>("tmrQM4").Enabled);
@@ -185,9 +190,7 @@ namespace U_M.Tests
             Assert.False(Get<Timer>("tmrQM2").Enabled);
             Assert.True(Control("QM5").Visible);
 
-            // Right of QM5 stands label44: the player comes from the left.
-            Control("Player").Location = new Point(Control("QM5").Left - 5, Control("QM5").Top);
-            Tick();
+            TouchFromTheLeft("QM5");
             Assert.True(Control("won").Visible);
             Assert.True(Get<Timer>("tmrend").Enabled);
             Assert.False(Get<Timer>("tmrQM3").Enabled);
