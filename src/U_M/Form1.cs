@@ -795,26 +795,26 @@ namespace SydaLor
             
                 if (label58.Left <= 378)
                 {
-                    pp58 = 1;
+                    p58 = 1;
                 }
 
                 if (label58.Left >= 480)
                 {
-                    pp58 = 0;
+                    p58 = 0;
                 }
 
-                if (pp58 == 1)
+                if (p58 == 1)
                 {
                     label58.Left = label58.Left + 4;
                 }
 
-                if (pp58 == 0)
+                if (p58 == 0)
                 {
                     label58.Left = label58.Left - 4;
                 }
         }
 
-        int pp58;
+        int p58;
     
 
         }
